@@ -55,9 +55,9 @@ namespace Ukazka
             // 
             // faktorCControl1
             // 
+            this.faktorCControl1.AutoSize = true;
             this.faktorCControl1.Location = new Point(0, 40);
             this.faktorCControl1.Name = "faktorCControl1";
-            this.faktorCControl1.Size = new Size(670, 593);
             this.faktorCControl1.TabIndex = 3;
             // 
             // btnFaktorK
