@@ -41,7 +41,7 @@ namespace TELTARIO
 
         void btnVybrat_Click(object sender, System.EventArgs e)
         {
-            if (FaktorCSelected != null)
+            if (FaktorCSelected != null && dgvFaktorC.SelectedRows.Count > 0)
             {
                 KeyValuePair<string, double> plodina = (KeyValuePair<string, double>)dgvFaktorC.SelectedRows[0].DataBoundItem;
                 // The value is formatted in the current culture, the one the caller parses it in.

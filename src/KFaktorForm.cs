@@ -31,10 +31,10 @@ namespace TELTARIO
 
         private void button1_Click(object sender, EventArgs e)
         {
-            if (this.KFaktorButtonClicked != null)
+            if (this.KFaktorButtonClicked != null && this.dgvKFaktor.SelectedRows.Count > 0)
             {
                 // Reads the first selected row. MultiSelect is off and selection is by full row,
-                // so at most one row can be selected.
+                // so at most one row can be selected; with none selected, nothing is handed on.
                 KFaktorPrvek prvek = this.KFaktor.Prvky[this.dgvKFaktor.SelectedRows[0].Index];
 
                 if (prvek.IsSelectable)
