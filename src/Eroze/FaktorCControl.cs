@@ -92,8 +92,8 @@ namespace TELTARIO.Eroze
         }
         private void btbFaktorCNeznameRotaci_Click(object sender, EventArgs e)
         {
-            // The form is created once and reused. FaktorCSelected is then subscribed only once,
-            // so repeated clicks do not write the value several times.
+            // The form is created once and reused, and disposed with this control. FaktorCSelected
+            // is then subscribed only once, so repeated clicks do not write the value several times.
             if (fcf == null)
             {
                 fcf = new FaktorCForm();
@@ -256,6 +256,7 @@ namespace TELTARIO.Eroze
                 cmbFaktorCAgrotechnika.Visible = false;
                 cmbFaktorCOsevniPostup.Visible = false;
                 gbFaktorCSlama.Visible = false;
+                gbFaktorCOK.Visible = false;
             }
 
             NaplnTabulkuCFaktrou(VytvorKodProVyberCFaktoru());
@@ -369,6 +370,10 @@ namespace TELTARIO.Eroze
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (fcf != null))
+            {
+                fcf.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -537,6 +542,7 @@ namespace TELTARIO.Eroze
             // dgvUsekyColumnPlodina
             // 
             this.dgvUsekyColumnPlodina.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            this.dgvUsekyColumnPlodina.DataPropertyName = "Plodina";
             this.dgvUsekyColumnPlodina.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
             this.dgvUsekyColumnPlodina.FillWeight = 120F;
             this.dgvUsekyColumnPlodina.HeaderText = "Plodina";

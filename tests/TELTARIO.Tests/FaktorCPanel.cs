@@ -36,6 +36,13 @@ namespace TELTARIO.Tests
                 Assert.Equal(0.04, (double)obdobi.Rows[4].Cells["C"].Value);
                 // The straw state lives in the shared lookup entry: set it back for other tests.
                 Ovladani.Najdi<RadioButton>(panel, "rbFaktorCSlamaSklizena").Checked = true;
+
+                // Maize after harvested straw with St shows the previous-crop choice; alfalfa has none.
+                plodina.SelectedValue = "2";
+                Ovladani.Najdi<ComboBox>(panel, "cmbFaktorCOsevniPostup").SelectedValue = "1";
+                Ovladani.Najdi<ComboBox>(panel, "cmbFaktorCAgrotechnika").SelectedValue = "2";
+                plodina.SelectedValue = "4";
+                Assert.Equal(0.02, (double)obdobi.Rows[0].Cells["C"].Value);
             }
         }
 
