@@ -95,9 +95,9 @@ namespace TELTARIO.Eroze
         {
             get
             {
-                // The default StavSlamy value selects c5a, and any other value selects c5b. For
-                // "111" that is 0.2 or 0.04.
-                if (Slama == default(StavSlamy))
+                // Harvested straw selects c5a, and straw left on the field selects c5b. For "111"
+                // that is 0.2 or 0.04.
+                if (Slama == StavSlamy.SlamaSklizena)
                     return c5a;
                 else
                     return c5b;
