@@ -48,7 +48,7 @@ namespace TELTARIO.CustomControls
                 else
                     e.Handled = true;
             }
-            else if (e.KeyChar == (char)8)  // v případě klávesy BackSpace pokracuj
+            else if (e.KeyChar == (char)Keys.Back)  // v případě klávesy BackSpace pokracuj
             { }
             else     // v ostatních případech znak ignoruj.
                 e.Handled = true;
