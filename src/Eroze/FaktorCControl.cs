@@ -273,7 +273,7 @@ namespace TELTARIO.Eroze
             string plodina = cmbFaktorCPlodina.SelectedValue.ToString();
             string postup = string.Empty;
             string agrotechnika = string.Empty;
-            string okrotechnika = string.Empty;
+            string predplodina = string.Empty;
 
             if (cmbFaktorCOsevniPostup.Visible)
             {
@@ -291,16 +291,16 @@ namespace TELTARIO.Eroze
             {
                 if (rbFaktroCPoObilovine.Checked == true)
                 {
-                    okrotechnika = "1";
+                    predplodina = "1";
                 }
                 else
                 {
-                    okrotechnika = "2";
+                    predplodina = "2";
                 }
 
             }
 
-            return plodina + postup + agrotechnika + okrotechnika;
+            return plodina + postup + agrotechnika + predplodina;
         }
 
         private void NaplnTabulkuCFaktrou(string kod)
