@@ -32,7 +32,7 @@ namespace TELTARIO.KulminacniPrutok
         public VysledkyKulminacniPrutok VypoctiQpH(double plochaPovodi, double cn, double srazkovyUhrn, double opravnyKoeficientNadrzi, double tc)
         {
             // výpočet objemu Qp
-            double objemOdtoku = this.objemOdtoku.VypoctiPrimyOdtok(srazkovyUhrn, cn);
+            double primyOdtok = this.objemOdtoku.VypoctiPrimyOdtok(srazkovyUhrn, cn);
             double iaHs = this.objemOdtoku.VypoctiIaHs(srazkovyUhrn, cn);
 
             // Concentration time tc comes in hours (the Ttb and Ttc methods divide by 3600 s), and
@@ -40,19 +40,19 @@ namespace TELTARIO.KulminacniPrutok
             double qpH = this.qpH.qpH(iaHs, tc * 60);
             // Catchment area is converted from hectares to km² here, for example 250 ha becomes
             // 2.5 km². The runoff volume OpH below keeps hectares.
-            double QpH = this.VypoctiKulminacniPrutok(plochaPovodi / 100, objemOdtoku, opravnyKoeficientNadrzi, qpH);
+            double QpH = this.VypoctiKulminacniPrutok(plochaPovodi / 100, primyOdtok, opravnyKoeficientNadrzi, qpH);
             // 1 mm of runoff over 1 ha is 10 m³. For example, 50 ha with 20 mm of direct runoff
             // gives 10 000 m³.
-            double Op = plochaPovodi * objemOdtoku * 10;
+            double Op = plochaPovodi * primyOdtok * 10;
 
-            return new VysledkyKulminacniPrutok() { PrimyOdtok = objemOdtoku, IaHs = iaHs, qpH = qpH, QpH = QpH, OpH = Op };
+            return new VysledkyKulminacniPrutok() { PrimyOdtok = primyOdtok, IaHs = iaHs, qpH = qpH, QpH = QpH, OpH = Op };
         }
 
-        private double VypoctiKulminacniPrutok(double plochaPovodi, double objemOdtoku, double koeficientNadrze, double jednotnyKulminacniPrutok)
+        private double VypoctiKulminacniPrutok(double plochaPovodi, double primyOdtok, double koeficientNadrze, double jednotkovyKulminacniPrutok)
         {
             // Peak flow is the product of area in km², direct runoff depth, storage coefficient f
             // and unit peak flow qpH, scaled by a fixed constant.
-            return 0.2755 * plochaPovodi * objemOdtoku * koeficientNadrze * jednotnyKulminacniPrutok;
+            return 0.2755 * plochaPovodi * primyOdtok * koeficientNadrze * jednotkovyKulminacniPrutok;
         }
     }
 
